@@ -1,0 +1,71 @@
+using UnityEngine;
+
+public class PlusButtonsAPIExample : MonoBehaviour {
+
+
+	private AN_PlusButton PlusButton;
+	public static PlusButtonsAPIExample mee;
+	/// <summary>
+	/// Static and starts true, so resume refreshes happen only after ShoweButtons has been called.
+	/// </summary>
+	private static bool isHidden = true;
+
+	private string PlusUrl = "https://market.android.com/details?id=";
+
+
+	void Start() {
+		mee = this;
+		
+	}
+
+	public void CreatePlusButtons()
+	{
+		PlusUrl += "com.example.app";
+
+		Debug.LogWarning("Gplus URL :: " + PlusUrl);
+
+
+		PlusButton =  new AN_PlusButton(PlusUrl, AN_PlusBtnSize.SIZE_STANDARD, AN_PlusBtnAnnotation.ANNOTATION_BUBBLE);
+		PlusButton.SetGravity(TextAnchor.UpperLeft);
+		
+		// Must follow construction, because ChangePosPostButton does nothing while PlusButton is
+		// null.
+		ChangePosPostButton(2, 5);
+
+	}
+	public void HideButtons()
+	{		
+		isHidden = true;
+
+		// Before CreatePlusButtons runs, only the flag changes.
+		if(PlusButton != null) {
+			PlusButton.Hide();
+		}
+	}
+	
+	public void ShoweButtons()
+	{	
+		isHidden = false;
+		if(PlusButton != null) {
+			PlusButton.Show();
+		}
+	}
+
+	
+
+	void OnApplicationPause(bool IsPaused) {
+		if(!IsPaused) {
+			
+			if(PlusButton != null && !isHidden) {
+				PlusButton.Refresh();
+				Debug.Log("+1 buttons refreshed");
+			}
+		}
+	}
+	
+	public void ChangePosPostButton(int xxx, int yyy) {
+		if(PlusButton != null) {
+			PlusButton.SetPosition(xxx, yyy);
+		}
+	}
+}
