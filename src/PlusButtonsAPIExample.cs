@@ -20,12 +20,12 @@ public class PlusButtonsAPIExample : MonoBehaviour {
 
 	public void CreatePlusButtons()
 	{
-		PlusUrl += "com.example.app";
+		string url = PlusUrl + "com.example.app";
 
-		Debug.LogWarning("Gplus URL :: " + PlusUrl);
+		Debug.LogWarning("Gplus URL :: " + url);
 
 
-		PlusButton =  new AN_PlusButton(PlusUrl, AN_PlusBtnSize.SIZE_STANDARD, AN_PlusBtnAnnotation.ANNOTATION_BUBBLE);
+		PlusButton =  new AN_PlusButton(url, AN_PlusBtnSize.SIZE_STANDARD, AN_PlusBtnAnnotation.ANNOTATION_BUBBLE);
 		PlusButton.SetGravity(TextAnchor.UpperLeft);
 		
 		// Must follow construction, because ChangePosPostButton does nothing while PlusButton is
