@@ -63,9 +63,9 @@ public class PlusButtonsAPIExample : MonoBehaviour {
 		}
 	}
 	
-	public void ChangePosPostButton(int xxx, int yyy) {
+	public void ChangePosPostButton(int x, int y) {
 		if(PlusButton != null) {
-			PlusButton.SetPosition(xxx, yyy);
+			PlusButton.SetPosition(x, y);
 		}
 	}
 }
